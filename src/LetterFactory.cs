@@ -1,0 +1,9 @@
+using System;
+
+namespace PasswordCreator
+{
+    public interface LetterFactory
+    {
+        Letter Create(Random random, int c);
+    }
+}
