@@ -16,6 +16,20 @@ namespace PasswordCreator
         }
     }
 
+    class NumLetter:Letter
+    {
+        public NumLetter(Random random):base(random)
+        {
+
+        }
+
+        public override string GetLetter()
+        {
+            // Range 48 to 57 inclusive, the ASCII digits 0 to 9.
+            return ((char)(random.Next(48, 58))).ToString();
+        }
+    }
+
     class LowerLetter:Letter
     {
         public LowerLetter(Random random):base(random)
